@@ -1,0 +1,4 @@
+// Stand-in for the Unity engine: only the base class that AdmobManager needs.
+namespace UnityEngine {
+  public class MonoBehaviour { }
+}
