@@ -1,5 +1,4 @@
 // Does the Unity engine's part: sets the Inspector's fields and calls Start.
-// Usage: dotnet run -- <BannerAtTop|BannerAtBottom|Interstitial> <ad unit id>
 using System;
 using System.Reflection;
 using System.Threading;

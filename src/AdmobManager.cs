@@ -10,6 +10,7 @@ public class AdmobManager : MonoBehaviour {
   public string unitId;
   
   InterstitialAd interstitialAd;
+  BannerView banner;
   
 	
 	/// <summary>
@@ -27,6 +28,10 @@ public class AdmobManager : MonoBehaviour {
 	void Update () {
 	
 	}
+  
+  void OnDestroy(){
+    banner?.Destroy();
+  }
   
   
   
@@ -52,7 +57,7 @@ public class AdmobManager : MonoBehaviour {
     if(adType == AdType.BannerAtBottom){
       position = AdPosition.Bottom;
     }
-    BannerView banner = new BannerView(unitId,AdSize.SmartBanner,position);
+    this.banner = new BannerView(unitId,AdSize.SmartBanner,position);
     AdRequest request = makeRequest();
     banner.LoadAd( request);    
   }

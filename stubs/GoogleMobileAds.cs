@@ -22,6 +22,7 @@ namespace GoogleMobileAds.Api {
     public void LoadAd(AdRequest request) {
       Console.WriteLine($"Banner {unitId}: {size} at {position}");
     }
+    public void Destroy() { }
   }
 
   public class InterstitialAd {
