@@ -65,9 +65,8 @@ public class AdmobManager : MonoBehaviour {
   
   AdRequest makeRequest(){
   // Create an empty ad request.
-    AdRequest request = new AdRequest.Builder()
+    return new AdRequest.Builder()
             .AddTestDevice("YOUR_TEST_DEVICE_ID")                       // My test device.
     .Build();
-    return request;
   }
 }
